@@ -1,4 +1,3 @@
-using System.Data.Entity;
 using System.Linq;
 using Win.App.Server.DataSource;
 using Xunit;
@@ -10,8 +9,8 @@ public class QuizBeeEntitiesTests
     {
         using (var context = new QuizBeeEntities())
         {
-            var sets = typeof(QuizBeeEntities).GetProperties().Where(p => p.PropertyType.Name == "DbSet`1");
-            Assert.Equal(8, sets.Count());
+            var sets = typeof(QuizBeeEntities).GetProperties().Where(p => p.PropertyType.Name == "DbSet`1").ToList();
+            Assert.Equal(8, sets.Count);
             foreach (var set in sets)
             {
                 var table = set.PropertyType.GetGenericArguments()[0].Name;
