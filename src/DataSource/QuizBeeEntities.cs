@@ -1,5 +1,3 @@
-using System.Data.Entity;
-
 namespace Win.App.Server.DataSource
 {
     using System.Data.Entity;
