@@ -2,7 +2,6 @@ namespace Win.App.Server.DataSource
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using App.Server.Properties;
 
     /// <summary>
     /// Database-first context whose model comes from the mapping files named by the
